@@ -92,4 +92,8 @@ namespace Obsalin
         public static string sc906d96s48ca2d47s28fb4990e412ce(){return "f98cf74d093820736ab67949bb44401b";}
     }
 
+    public class OlxUserImages { }
+
+    public class OlxShowroomAddress { }
+
 }

@@ -1,0 +1,22 @@
+namespace Obsalin
+{
+    /// <summary>
+    /// The texts that the forms show, read through BaseConfig&lt;CT&gt;.Current.
+    /// </summary>
+    public class CT
+    {
+        public string Options { get; set; } = "Options";
+        public string Filters { get; set; } = "Filters";
+        public string Login { get; set; } = "Login";
+        public string Username { get; set; } = "Username";
+        public string Password { get; set; } = "Password";
+        public string IsSaveOnlyHasPhone { get; set; } = "Save only leads that have a phone";
+        public string Interval { get; set; } = "Interval";
+        public string GetDetail { get; set; } = "Get detail";
+        public string NextPage { get; set; } = "Next page";
+        public string Seconds { get; set; } = "seconds";
+        public string FilterBlockedUrls { get; set; } = "Blocked URLs";
+        public string ResetDefault { get; set; } = "Reset to default";
+        public string PhoneInitial { get; set; } = "Phone initial";
+    }
+}

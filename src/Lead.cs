@@ -1,0 +1,8 @@
+namespace Obsalin
+{
+    public class Lead { }
+
+    public class LeadTarget { }
+
+    public class Log { }
+}
