@@ -130,7 +130,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = c.IsSaveOnlyHasPhone;
 
             LblInterval.Text = c.Interval;
-            LblIntervalList.Text = c.GetDetail;
+            LblIntervalList.Text = c.GetList;
             LblIntervalNextPage.Text = c.NextPage;
             LblIntervalDetail.Text = c.GetDetail;
             LblSecond1.Text = c.Seconds;
