@@ -23,8 +23,8 @@ namespace Obsalin
         {
             Username = "";
             Password = "";
-            PhoneFormat = global::Module1.SERT("ﱒﱿﱼﱹﱦﱹﱱﰰﰸﰻﰥﰩﰡﰹ", 548600848);
-            FilterPhoneInitial = global::Module1.SERT("", 1348918806);
+            PhoneFormat = Module1.SERT("ﱒﱿﱼﱹﱦﱹﱱﰰﰸﰻﰥﰩﰡﰹ", 548600848);
+            FilterPhoneInitial = Module1.SERT("", 1348918806);
             IsSaveOnlyHasPhone = false;
             IntervalListMin = 1;
             IntervalListMax = 5;
@@ -32,7 +32,7 @@ namespace Obsalin
             IntervalNextPageMax = 5;
             IntervalDetailMin = 1;
             IntervalDetailMax = 5;
-            FilterUrls = global::Module1.SERT("", 554261904);
+            FilterUrls = Module1.SERT("", 554261904);
         }
 
         public static string bc05c24ec32e594b86c58f02eacc49e9(){return "ce2acbca4ba6cedae055d9e7e855d0a4";}
