@@ -155,11 +155,9 @@ namespace Obsalin
                     && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
                     var p = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("ﴋ", 73006371), Module1.SERT("簉", 964197408));
-                    var mx = FilterPhoneInitial.Text;
-
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var parts = mx.Split(Module1.SERT("㸷", 1275477516), StringSplitOptions.None);
+                        var parts = FilterPhoneInitial.Text.Split(Module1.SERT("㸷", 1275477516), StringSplitOptions.None);
                         var mcs = new List<string>();
 
                         foreach (var m in parts)
