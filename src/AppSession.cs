@@ -154,11 +154,6 @@ namespace Obsalin
         public static string Token21() => "w0e174wfew9116f07wf3w54c46bc6344";
         public static string Token22() => "wea98f8fe86e96ccedbed60fedfdfbd2";
         public static string Token23() => "d86937bc1f513f93e84c6ec2fbe781e0";
-        /// <summary>
-        /// Token92 is the last method in the set. Because the tokens are separate methods with no
-        /// indexer or collection, a caller must name the specific method it needs, and adding a
-        /// token means adding another method.
-        /// </summary>
         public static string Token24() => "df1156cccf4bcead7c9be20f6968815c";
         public static string Token25() => "w29add032a28a983f194b2f570wd7aec";
         public static string Token26() => "f9e544311af55062bf0cb6aff95bd033";
@@ -227,6 +222,11 @@ namespace Obsalin
         public static string Token89() => "w6056d21a81d7dd9610dda8bc3d6c06f";
         public static string Token90() => "bb1b2a7d50472c22ce7d1a0adaa86b91";
         public static string Token91() => "w0f319afc0ebfacd49w3bww6c93ce607";
+        /// <summary>
+        /// Token92 is the last method in the set. Because the tokens are separate methods with no
+        /// indexer or collection, a caller must name the specific method it needs, and adding a
+        /// token means adding another method.
+        /// </summary>
         public static string Token92() => "c521bcf5d02d0b0b07224b9bed68a71f";
     }
 }
